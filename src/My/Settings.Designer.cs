@@ -40,7 +40,6 @@ namespace XpMon.My {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
-        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WindowSizeSavedOnExit)]
         [global::System.Configuration.DefaultSettingValueAttribute("363.166666666667, 223.833333333333")]
         public global::System.Drawing.Size FrmSizeMax {
             get {
@@ -52,21 +51,19 @@ namespace XpMon.My {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.ApplicationScopedSettingAttribute()]
-        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WindowLocationSavedOnExit)]
+        [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("63, 327")]
-        public global::System.Drawing.Point FrmLoc {
+        public global::System.Drawing.Point Location {
             get {
-                return ((global::System.Drawing.Point)(this["FrmLoc"]));
+                return ((global::System.Drawing.Point)(this["Location"]));
             }
             set {
-                this["FrmLoc"] = value;
+                this["Location"] = value;
             }
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
-        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WindowSizeSavedOnExit)]
         [global::System.Configuration.DefaultSettingValueAttribute("363.166666666667, 97.8333333333333")]
         public global::System.Drawing.Size FrmSizeMin {
             get {
@@ -121,6 +118,18 @@ namespace XpMon.My {
                 this["FormatXP"] = value;
             }
         }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("1.2")]
+        public double Multiplier {
+            get {
+                return ((double)(this["Multiplier"]));
+            }
+            set {
+                this["Multiplier"] = value;
+            }
+        }
     }
 }
 
@@ -131,7 +140,6 @@ namespace XpMon.My {
     internal sealed class MySettingsProperty {
         
         [global::System.Diagnostics.DebuggerHiddenAttribute()]
-        [global::System.Diagnostics.DebuggerStepThroughAttribute()]
         internal static global::XpMon.My.MySettings Settings {
             get {
                 return global::XpMon.My.MySettings.Default;
