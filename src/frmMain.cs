@@ -203,13 +203,13 @@ namespace XpMon
                             txtGainXp.Text = string.Concat(checked(new[]
                                 {Conversions.ToString(times + dif / prevNumber), "x ", Conversions.ToString(prevNumber),
                                     "\r\n",
-                                    txtGainXp.Text.Substring(txtGainXp.Text.IndexOf("\r\n") + 1)}));
+                                    txtGainXp.Text.Substring(txtGainXp.Text.IndexOf("\r\n") + 2)}));
                         }
                         else
                         {
                             txtGainXp.Text = string.Concat(checked(new[]
                                 {Conversions.ToString(times + 1), "x ", Conversions.ToString(dif), "\r\n",
-                                    txtGainXp.Text.Substring(txtGainXp.Text.IndexOf("\r\n") + 1)}));
+                                    txtGainXp.Text.Substring(txtGainXp.Text.IndexOf("\r\n") + 2)}));
                         }
                     }
                     else
