@@ -56,7 +56,7 @@ namespace XpMon
             lstTemp.Add("Someone");
             foreach (var ThisProcess in System.Diagnostics.Process.GetProcessesByName("moac").Concat(System.Diagnostics.Process.GetProcessesByName("new")))
             {
-                if (ThisProcess.MainWindowTitle != null && Microsoft.VisualBasic.CompilerServices.Operators.CompareString(GetWindowClass((long) ThisProcess.MainWindowHandle), windowClass, false) == 0 && !ThisProcess.MainWindowTitle.StartsWith("Someone"))
+                if (ThisProcess.MainWindowTitle != null && Microsoft.VisualBasic.CompilerServices.Operators.CompareString(GetWindowClass((long) ThisProcess.MainWindowHandle), windowClass, false) == 0 && !ThisProcess.MainWindowTitle.StartsWith("Someone") && ThisProcess.MainWindowTitle.Contains(" - "))
                 {
                     strTemp = Strings.Left(ThisProcess.MainWindowTitle, ThisProcess.MainWindowTitle.IndexOf(" - "));
                     lstTemp.Add(strTemp);
@@ -105,7 +105,7 @@ namespace XpMon
             int noclients = 0;
             foreach (var ThisProcess in System.Diagnostics.Process.GetProcessesByName("moac").Concat(System.Diagnostics.Process.GetProcessesByName("new")))
             {
-                if (Microsoft.VisualBasic.CompilerServices.Operators.CompareString(GetWindowClass((long) ThisProcess.MainWindowHandle), windowClass, false) == 0)
+                if (Microsoft.VisualBasic.CompilerServices.Operators.CompareString(GetWindowClass((long) ThisProcess.MainWindowHandle), windowClass, false) == 0 && ThisProcess.MainWindowTitle.Contains(" - "))
                 {
                     tempStr = Strings.Left(ThisProcess.MainWindowTitle, ThisProcess.MainWindowTitle.IndexOf(" - "));
                     if (Microsoft.VisualBasic.CompilerServices.Operators.CompareString(tempStr, "Someone", false) != 0)
