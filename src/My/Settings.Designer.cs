@@ -40,7 +40,7 @@ namespace XpMon.My {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("363.166666666667, 223.833333333333")]
+        [global::System.Configuration.DefaultSettingValueAttribute("363, 224")]
         public global::System.Drawing.Size FrmSizeMax {
             get {
                 return ((global::System.Drawing.Size)(this["FrmSizeMax"]));
@@ -64,7 +64,7 @@ namespace XpMon.My {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("363.166666666667, 97.8333333333333")]
+        [global::System.Configuration.DefaultSettingValueAttribute("363, 98")]
         public global::System.Drawing.Size FrmSizeMin {
             get {
                 return ((global::System.Drawing.Size)(this["FrmSizeMin"]));

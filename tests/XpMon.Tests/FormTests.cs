@@ -72,6 +72,8 @@ namespace XpMon.Tests
                 Assert.Equal("1.5", form.txtMultiplier.Text);
                 Assert.Equal(new object[] { "Someone" }, form.cboAlt.Items.Cast<object>());
                 Assert.Equal(0, form.cboAlt.SelectedIndex);
+                Assert.Equal(new Size(363, 224), My.MySettings.Default.FrmSizeMax);
+                Assert.Equal(new Size(363, 98), My.MySettings.Default.FrmSizeMin);
             });
         }
 
