@@ -21,9 +21,10 @@ namespace XpMon
 
         private void btnOK_Click(object sender, EventArgs e)
         {
+            int xp2;
             try
             {
-                XpMon.My.MySettings.Default.Xp2 = int.Parse(txtXp2.Text);
+                xp2 = int.Parse(txtXp2.Text);
             }
             catch (Exception)
             {
@@ -45,6 +46,7 @@ namespace XpMon
                 return;
             }
 
+            XpMon.My.MySettings.Default.Xp2 = xp2;
             XpMon.My.MySettings.Default.ugaris = chkUgaris.Checked;
             XpMon.My.MySettings.Default.TopMost = chkTopmost.Checked;
             XpMon.My.MySettings.Default.FormatXP = chkFormatXP.Checked;
