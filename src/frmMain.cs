@@ -291,16 +291,16 @@ namespace XpMon
         {
             if (displaySpent)
             {
-                lbl2ndary.Text = Microsoft.VisualBasic.Constants.vbNullString + "Mili";
-                lblNextMili.Text = Microsoft.VisualBasic.Constants.vbNullString + "Next";
+                lbl2ndary.Text = "Mili";
+                lblNextMili.Text = "Next";
                 txtMili.Left = checked(txtMili.Left - jump);
                 txtMili.Width = checked(txtMili.Width + jump);
                 displaySpent = false;
             }
             else
             {
-                lbl2ndary.Text = Microsoft.VisualBasic.Constants.vbNullString + "Spent";
-                lblNextMili.Text = Microsoft.VisualBasic.Constants.vbNullString + "Free";
+                lbl2ndary.Text = "Spent";
+                lblNextMili.Text = "Free";
                 txtMili.Left = checked(txtMili.Left + jump);
                 txtMili.Width = checked(txtMili.Width - jump);
                 displaySpent = true;
