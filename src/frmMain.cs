@@ -256,7 +256,6 @@ namespace XpMon
         private object level(uint xp)
         {
             int l = 0;
-            l = 0;
             do
             {
                 if (xp < Math.Pow(l, 4))
@@ -273,7 +272,6 @@ namespace XpMon
         private object rank(object mili)
         {
             int l = 0;
-            l = 0;
             do
             {
                 if (Operators.ConditionalCompareObjectLess(mili, Math.Pow(l, 3), false))
