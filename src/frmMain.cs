@@ -239,7 +239,7 @@ namespace XpMon
                 lblRank.Text = Conversions.ToString(level(checked((uint) tempSpent)));
             }
 
-            txtNextXp.Text = Conversions.ToString(Math.Pow((double) checked(intLevel + 1), 4) - tempXp);
+            txtNextXp.Text = Conversions.ToString(Math.Pow(checked(intLevel + 1), 4) - tempXp);
             if (displaySpent)
             {
                 txtMili.Text = Conversions.ToString(tempSpent);
