@@ -330,7 +330,7 @@ namespace XpMon
         {
             try
             {
-                double tempXp = Math.Pow(Math.Pow(Conversion.Val(txtCalcMili.Text), 0.33333333333333331d) + 5d, 4d) /
+                double tempXp = Math.Pow(Math.Pow(Conversion.Val(txtCalcMili.Text), 1d / 3d) + 5d, 4d) /
                                 16d;
                 double multi = Conversion.Val(txtMultiplier.Text);
                 txtEasyXp.Text = Conversions.ToString(Math.Floor(tempXp * multi));
